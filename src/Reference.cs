@@ -47,6 +47,13 @@ namespace Thi_B2_Client.Service {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfXmlElement", Namespace="http://schemas.datacontract.org/2004/07/System.Xml", ItemName="XmlElement")]
+    [System.SerializableAttribute()]
+    public class ArrayOfXmlElement : System.Collections.Generic.List<System.Xml.Linq.XElement> {
+    }
 }
 
 
