@@ -107,8 +107,9 @@ public class Service1ClientTests : IClassFixture<Service1Host>
     [Fact]
     public void Ghi_Nhan_So_Lan_Tra_Loi_Sai_adds_one()
     {
-        int Truoc = (int)Cau_Hoi(4).Attribute("So_Lan_Tra_Loi_Sai");
-        client.Ghi_Nhan_So_Lan_Tra_Loi_Sai(Cau_Hoi(4));
+        XElement Nut_Cau_Hoi = Cau_Hoi(4);
+        int Truoc = (int)Nut_Cau_Hoi.Attribute("So_Lan_Tra_Loi_Sai");
+        client.Ghi_Nhan_So_Lan_Tra_Loi_Sai(Nut_Cau_Hoi);
         Assert.Equal(Truoc + 1, (int)Cau_Hoi(4).Attribute("So_Lan_Tra_Loi_Sai"));
     }
 }
